@@ -5,6 +5,7 @@ namespace TaskIt.Web {
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
+    using TaskIt.Web.Models;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using TaskIt.Web.Models;
 
 namespace TaskIt.Web.Services
 {
