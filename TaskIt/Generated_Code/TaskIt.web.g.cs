@@ -3,6 +3,7 @@ namespace TaskIt.Web {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Client;
     using System.Xml.Serialization;
     
