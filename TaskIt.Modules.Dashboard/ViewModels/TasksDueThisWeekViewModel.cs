@@ -158,5 +158,21 @@ namespace TaskIt.Modules.Dashboard.ViewModels
                 this.OnPropertyChanged(p => p.SelectedItem);
             }
         }
+
+        /// <summary>
+        /// Saves the selected task as completed now; OnSubmitCompleted hides the busy state.
+        /// </summary>
+        public RelayCommand MarkCompletedCommand
+        {
+            get
+            {
+                return _markCompletedCommand ?? (_markCompletedCommand = new RelayCommand(() =>
+                {
+                    SelectedItem.CompletionDate = DateTime.Now;
+                    Utils.ShowBusyIndicator();
+                    _dataContext.SubmitChanges(OnSubmitCompleted, null);
+                }, () => SelectedItem != null));
+            }
+        }
     }
 }

@@ -87,14 +87,29 @@ namespace TaskIt.Modules.Dashboard.ViewModels
         }
 
         /// <summary>
-        /// Data is local and synchronous, so no busy indicator is shown; NotifyDataLoaded lets the
-        /// view reset its axis label after the rebind.
+        /// Counts the current user's tasks. On error the busy indicator stays shown and the last
+        /// row remains; NotifyDataLoaded lets the view reset its axis label after the rebind.
         /// </summary>
         private void LoadData()
         {
-            TasksOverviewStatistics = TasksOverviewData.GetTasksOverview();
-            this.OnPropertyChanged(m => m.TasksOverviewStatistics);
-            base.NotifyDataLoaded();
+            ShowBusyIndicator();
+            DataProvider.GetTasks(Utils.CurrentUserID, OnTasksLoaded);
+        }
+
+        private void OnTasksLoaded(LoadOperation<Task> lo)
+        {
+            if (lo.HasError)
+            {
+                Utils.ShowErrorMessage(Assets.Resources.DashboardErrorStrings.Message_LoadingTasksOverviewFailed, lo.Error.Message);
+                lo.MarkErrorAsHandled();
+            }
+            else
+            {
+                TasksOverviewStatistics = TasksOverviewData.GetTasksOverview(lo.Entities);
+                this.OnPropertyChanged(m => m.TasksOverviewStatistics);
+                HideBusyIndicator();
+                base.NotifyDataLoaded();
+            }
         }
     }
 }

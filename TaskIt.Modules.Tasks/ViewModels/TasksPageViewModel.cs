@@ -8,7 +8,6 @@ using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using TaskIt.Core;
 using TaskIt.Infrastructure;
-using TaskIt.Infrastructure.Interfaces;
 using TaskIt.ViewModels;
 using TaskIt.Web;
 
