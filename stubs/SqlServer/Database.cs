@@ -19,14 +19,15 @@ namespace SqlServer
         private static XElement _data;
 
         /// <summary>
-        /// The data file that the appSettings key "DataFile" names, else the shipped one.
+        /// The data file that the appSettings key "DataFile" names, else the shipped one; a relative
+        /// path starts at the program's folder.
         /// </summary>
         public static string DataFile
         {
             get
             {
-                return ConfigurationManager.AppSettings["DataFile"]
-                    ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "TaskIt.xml");
+                return Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                    ConfigurationManager.AppSettings["DataFile"] ?? Path.Combine("App_Data", "TaskIt.xml"));
             }
         }
 
