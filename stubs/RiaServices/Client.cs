@@ -241,11 +241,6 @@ namespace System.ServiceModel.DomainServices.Client
             EntitySet set;
             return _entitySets.TryGetValue(typeof(TEntity), out set) ? (EntitySet<TEntity>)set : null;
         }
-
-        internal EntitySet GetEntitySet(Type entityType)
-        {
-            return _entitySets[entityType];
-        }
     }
 
     public sealed class EntityQuery<TEntity> where TEntity : Entity
@@ -262,8 +257,9 @@ namespace System.ServiceModel.DomainServices.Client
 
     public abstract class OperationBase
     {
+        private bool _isErrorHandled;
+
         public Exception Error { get; private set; }
-        public bool IsErrorHandled { get; private set; }
 
         public bool HasError
         {
@@ -272,7 +268,7 @@ namespace System.ServiceModel.DomainServices.Client
 
         public void MarkErrorAsHandled()
         {
-            IsErrorHandled = true;
+            _isErrorHandled = true;
         }
 
         /// <summary>
@@ -286,7 +282,7 @@ namespace System.ServiceModel.DomainServices.Client
             {
                 callback((TOperation)this);
             }
-            if (HasError && !IsErrorHandled)
+            if (HasError && !_isErrorHandled)
             {
                 throw Error;
             }
@@ -295,13 +291,11 @@ namespace System.ServiceModel.DomainServices.Client
 
     public sealed class LoadOperation<TEntity> : OperationBase where TEntity : Entity
     {
-        internal LoadOperation(EntityQuery<TEntity> query)
+        internal LoadOperation()
         {
-            EntityQuery = query;
             Entities = Enumerable.Empty<TEntity>();
         }
 
-        public EntityQuery<TEntity> EntityQuery { get; private set; }
         public IEnumerable<TEntity> Entities { get; internal set; }
     }
 
@@ -342,7 +336,7 @@ namespace System.ServiceModel.DomainServices.Client
         /// </summary>
         public LoadOperation<TEntity> Load<TEntity>(EntityQuery<TEntity> query, Action<LoadOperation<TEntity>> callback, object userState) where TEntity : Entity
         {
-            var operation = new LoadOperation<TEntity>(query);
+            var operation = new LoadOperation<TEntity>();
             Exception error = null;
             try
             {

@@ -51,14 +51,12 @@ namespace Telerik.Windows.Controls.Scheduler
 {
     public class Category
     {
-        public Category(string categoryName, Brush categoryBrush)
+        public Category(string categoryName)
         {
             CategoryName = categoryName;
-            CategoryBrush = categoryBrush;
         }
 
         public string CategoryName { get; private set; }
-        public Brush CategoryBrush { get; private set; }
     }
 
     /// <summary>
@@ -66,12 +64,12 @@ namespace Telerik.Windows.Controls.Scheduler
     /// </summary>
     public static class Categories
     {
-        public static readonly Category GreenCategory = new Category("Green Category", new SolidColorBrush(Color.FromArgb(255, 0, 160, 0)));
-        public static readonly Category YellowCategory = new Category("Yellow Category", new SolidColorBrush(Color.FromArgb(255, 255, 215, 0)));
-        public static readonly Category RedCategory = new Category("Red Category", new SolidColorBrush(Color.FromArgb(255, 220, 0, 0)));
-        public static readonly Category BlueCategory = new Category("Blue Category", new SolidColorBrush(Color.FromArgb(255, 0, 90, 220)));
-        public static readonly Category OrangeCategory = new Category("Orange Category", new SolidColorBrush(Color.FromArgb(255, 255, 140, 0)));
-        public static readonly Category PurpleCategory = new Category("Purple Category", new SolidColorBrush(Color.FromArgb(255, 130, 0, 160)));
+        public static readonly Category GreenCategory = new Category("Green Category");
+        public static readonly Category YellowCategory = new Category("Yellow Category");
+        public static readonly Category RedCategory = new Category("Red Category");
+        public static readonly Category BlueCategory = new Category("Blue Category");
+        public static readonly Category OrangeCategory = new Category("Orange Category");
+        public static readonly Category PurpleCategory = new Category("Purple Category");
     }
 
     public class Appointment
