@@ -30,12 +30,12 @@ namespace TaskIt.ViewModels
             }
         }
 
-        public void ShowBusyIndicator()
+        protected void ShowBusyIndicator()
         {
             IsBusy = true;
         }
 
-        public void HideBusyIndicator()
+        protected void HideBusyIndicator()
         {
             IsBusy = false;
         }
