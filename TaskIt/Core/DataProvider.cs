@@ -8,7 +8,7 @@ namespace TaskIt.Core
 {
     /// <summary>
     /// Loads the data the view models show. A caller that submits changes passes its own
-    /// DataContext; the others share one.
+    /// DataContext; the others share one, and the tasks reload as the server holds them now.
     /// </summary>
     public static class DataProvider
     {
@@ -18,7 +18,7 @@ namespace TaskIt.Core
 
         public static void GetTasks(long userID, Action<LoadOperation<Task>> callback)
         {
-            _dataContext.Load(_dataContext.GetTasksQuery(userID), callback, null);
+            _dataContext.Load(_dataContext.GetTasksQuery(userID), LoadBehavior.RefreshCurrent, callback, null);
         }
 
         public static void GetTasksDueThisWeek(DataContext dataContext, long userID, Action<LoadOperation<Task>> callback)

@@ -25,6 +25,15 @@ namespace System.ComponentModel.DataAnnotations
 
 namespace System.ServiceModel.DomainServices.Client
 {
+    /// <summary>
+    /// What a load does with an entity already held: keep its current values, or take the loaded ones.
+    /// </summary>
+    public enum LoadBehavior
+    {
+        KeepCurrent,
+        RefreshCurrent
+    }
+
     public abstract class Entity : INotifyPropertyChanged
     {
         private Dictionary<PropertyInfo, object> _originalValues;
@@ -190,15 +199,24 @@ namespace System.ServiceModel.DomainServices.Client
         public EntityContainer EntityContainer { get; internal set; }
 
         /// <summary>
-        /// Adds a loaded entity, or keeps the one already held with the same identity.
+        /// Adds a loaded entity, or keeps the one already held with the same identity; with
+        /// RefreshCurrent, the held one takes the loaded values.
         /// </summary>
-        internal Entity Merge(Entity entity)
+        internal Entity Merge(Entity entity, LoadBehavior loadBehavior)
         {
             Entity current = Entities.FirstOrDefault(e => Equals(e.GetIdentity(), entity.GetIdentity()));
             if (current == null)
             {
                 entity.EntitySet = this;
                 Entities.Add(entity);
+            }
+            else if (loadBehavior == LoadBehavior.RefreshCurrent)
+            {
+                foreach (PropertyInfo member in current.DataMembers)
+                {
+                    member.SetValue(current, member.GetValue(entity, null), null);
+                }
+                current.AcceptChanges();
             }
             return current ?? entity;
         }
@@ -336,13 +354,18 @@ namespace System.ServiceModel.DomainServices.Client
         /// </summary>
         public LoadOperation<TEntity> Load<TEntity>(EntityQuery<TEntity> query, Action<LoadOperation<TEntity>> callback, object userState) where TEntity : Entity
         {
+            return Load(query, LoadBehavior.KeepCurrent, callback, userState);
+        }
+
+        public LoadOperation<TEntity> Load<TEntity>(EntityQuery<TEntity> query, LoadBehavior loadBehavior, Action<LoadOperation<TEntity>> callback, object userState) where TEntity : Entity
+        {
             var operation = new LoadOperation<TEntity>();
             Exception error = null;
             try
             {
                 EntitySet<TEntity> set = EntityContainer.GetEntitySet<TEntity>();
                 operation.Entities = _domainClient.Query(query.QueryName, query.Parameters, typeof(TEntity))
-                    .Select(e => (TEntity)set.Merge(e)).ToList();
+                    .Select(e => (TEntity)set.Merge(e, loadBehavior)).ToList();
             }
             catch (Exception e)
             {

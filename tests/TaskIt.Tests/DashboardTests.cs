@@ -80,6 +80,8 @@ namespace TaskIt.Tests
         [Fact]
         public void MarkCompletedSavesTheSelectedTaskOrShowsTheSubmitError()
         {
+            var overview = _container.GetExportedValue<TasksOverviewViewModel>();
+            TasksOverviewData before = overview.TasksOverviewStatistics.Single();
             var calendar = _container.GetExportedValue<TasksDueThisWeekViewModel>();
             Assert.False(calendar.MarkCompletedCommand.CanExecute(null));
 
@@ -89,6 +91,8 @@ namespace TaskIt.Tests
             Assert.False(Utils.IsBusy);
             Messenger.Default.Send(ModuleEnum.DashboardPage);
             Assert.Equal(new[] { "2" }, calendar.CalendarItems.Select(a => a.UniqueId));
+            TasksOverviewData after = overview.TasksOverviewStatistics.Single();
+            Assert.Equal(new[] { before.DueThisWeek - 1, before.CompletedThisWeek + 1 }, new[] { after.DueThisWeek, after.CompletedThisWeek });
 
             calendar.SelectedCalendarItem = calendar.CalendarItems.First();
             BreakServer();
