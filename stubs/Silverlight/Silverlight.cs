@@ -23,14 +23,8 @@ namespace System.Windows.Controls
 {
     public class Control
     {
-        /// <summary>
-        /// The control that has the focus.
-        /// </summary>
-        public static Control FocusedControl { get; private set; }
-
         public bool Focus()
         {
-            FocusedControl = this;
             return true;
         }
     }
