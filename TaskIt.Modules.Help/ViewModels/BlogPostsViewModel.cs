@@ -46,8 +46,8 @@ namespace TaskIt.Modules.Help.ViewModels
 
         private void LoadData()
         {
-            // The indicator is shown before the asynchronous call and is hidden only in the
-            // success branch of OnBlogPostsLoaded.
+            // The indicator is shown before the asynchronous load; OnBlogPostsLoaded hides it
+            // whether the load succeeds or fails.
             ShowBusyIndicator();
             DataProvider.GetCompletedBlogPosts(OnBlogPostsLoaded);
         }
@@ -72,8 +72,8 @@ namespace TaskIt.Modules.Help.ViewModels
                 // BlogPosts has no setter notification, so bound lists learn of new data only
                 // through this call.
                 this.OnPropertyChanged(m => m.BlogPosts);
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
 
         #region Properties

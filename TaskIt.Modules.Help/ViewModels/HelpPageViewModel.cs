@@ -30,6 +30,12 @@ namespace TaskIt.Modules.Help.ViewModels
 
         private void OnViewHtml(ViewHtmlArgs args)
         {
+            // A double-click with no row selected sends no link; the page keeps what it shows
+            if (args.SourceUrl == null)
+            {
+                return;
+            }
+
             // We want to create a link and navigate to it
             HtmlSourceUri = new Uri(args.SourceUrl, UriKind.Absolute);
             NotifyViewHtml();

@@ -46,8 +46,8 @@ namespace TaskIt.Modules.Help.ViewModels
 
         private void LoadData()
         {
-            // The indicator is shown before the asynchronous load. Only the success branch of
-            // OnVideosLoaded hides it.
+            // The indicator is shown before the asynchronous load; OnVideosLoaded hides it
+            // whether the load succeeds or fails.
             ShowBusyIndicator();
             DataProvider.GetCompletedVideos(OnVideosLoaded);
         }
@@ -72,8 +72,8 @@ namespace TaskIt.Modules.Help.ViewModels
                 // Videos is an auto-property with no notification of its own, so the grid is told
                 // of each reload here.
                 this.OnPropertyChanged(m => m.Videos);
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
 
         #region Properties

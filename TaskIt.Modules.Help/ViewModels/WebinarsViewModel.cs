@@ -46,8 +46,8 @@ namespace TaskIt.Modules.Help.ViewModels
 
         private void LoadData()
         {
-            // The indicator goes up before the asynchronous request. Only a successful
-            // OnWebinarsLoaded takes it down.
+            // The indicator is shown before the asynchronous load; OnWebinarsLoaded hides it
+            // whether the load succeeds or fails.
             ShowBusyIndicator();
             DataProvider.GetCompletedWebinars(OnWebinarsLoaded);
         }
@@ -72,8 +72,8 @@ namespace TaskIt.Modules.Help.ViewModels
                 // Webinars is a plain auto-property, so the change must be raised here for the
                 // view to pick up the new list.
                 this.OnPropertyChanged(m => m.Webinars);
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
 
         #region Properties

@@ -39,14 +39,17 @@ namespace TaskIt.Tests
             Assert.True(viewHtmlRaised);
             select(null);
             Assert.Null(list.SourceUrl);
+            // A double-click with no row selected leaves the help page's link as it was.
+            list.OnViewHtml();
+            Assert.Equal(new Uri(first.Description), helpPage.HtmlSourceUri);
 
-            // Only entering the help page reloads; a failed load shows the error and stays busy.
+            // Only entering the help page reloads; a failed load shows the error and is no longer busy.
             BreakServer();
             Messenger.Default.Send(ModuleEnum.DashboardPage);
             Assert.Equal("", Screen.ToString());
             Messenger.Default.Send(ModuleEnum.Help);
             Assert.Contains(loadError, Screen.ToString());
-            Assert.True(list.IsBusy);
+            Assert.False(list.IsBusy);
         }
 
         [Fact]
