@@ -37,7 +37,7 @@ namespace TaskIt.Modules.Dashboard.ViewModels
         }
 
         /// <summary>
-        /// On error the busy indicator stays shown and the last loaded tasks remain.
+        /// On error the busy indicator is hidden and the last loaded tasks remain.
         /// </summary>
         private void OnDataLoaded(LoadOperation<Task> lo)
         {
@@ -50,8 +50,8 @@ namespace TaskIt.Modules.Dashboard.ViewModels
             {
                 OverdueTasks = lo.Entities;
                 this.OnPropertyChanged(p => p.OverdueTasks);
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
     }
 }

@@ -44,7 +44,7 @@ namespace TaskIt.Modules.Dashboard.ViewModels
         }
 
         /// <summary>
-        /// On error the busy indicator stays shown and the last loaded projects remain.
+        /// On error the busy indicator is hidden and the last loaded projects remain.
         /// </summary>
         private void OnDataLoaded(LoadOperation<Project> lo)
         {
@@ -58,8 +58,8 @@ namespace TaskIt.Modules.Dashboard.ViewModels
                 ProjectsDueThisWeek = lo.Entities;
                 LoadCalendarItems();
                 this.OnPropertyChanged(p => p.CalendarItems);
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace TaskIt.Modules.Dashboard.ViewModels
         }
 
         /// <summary>
-        /// On error the busy indicator is not hidden and the previous TasksDueThisWeek is kept.
+        /// On error the busy indicator is hidden and the previous TasksDueThisWeek is kept.
         /// </summary>
         private void OnTasksDueThisWeekLoaded(LoadOperation<Task> lo)
         {
@@ -67,8 +67,8 @@ namespace TaskIt.Modules.Dashboard.ViewModels
             {
                 TasksDueThisWeek = lo.Entities;
                 UpdateCalendarItems();
-                HideBusyIndicator();
             }
+            HideBusyIndicator();
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace TaskIt.Modules.Dashboard.ViewModels
 
         public void OnItemDeleted(EntityDeletionCompletedArgs args)
         {
-            UpdateCalendarItems();
+            LoadData();
         }
 
         public override void OnSubmitCompleted(SubmitOperation so)

@@ -87,8 +87,8 @@ namespace TaskIt.Modules.Dashboard.ViewModels
         }
 
         /// <summary>
-        /// Counts the current user's tasks. On error the busy indicator stays shown and the last
-        /// row remains; NotifyDataLoaded lets the view reset its axis label after the rebind.
+        /// Counts the current user's tasks. On error the busy indicator is hidden and the last row
+        /// remains; NotifyDataLoaded lets the view reset its axis label after the rebind.
         /// </summary>
         private void LoadData()
         {
@@ -107,9 +107,9 @@ namespace TaskIt.Modules.Dashboard.ViewModels
             {
                 TasksOverviewStatistics = TasksOverviewData.GetTasksOverview(lo.Entities);
                 this.OnPropertyChanged(m => m.TasksOverviewStatistics);
-                HideBusyIndicator();
                 base.NotifyDataLoaded();
             }
+            HideBusyIndicator();
         }
     }
 }

@@ -21,7 +21,7 @@ namespace TaskIt.Modules.Dashboard.Views
             CompositionInitializer.SatisfyImports(this);
             DataContext = ViewModel;
             Loaded += OnLoaded;
-            ViewModel.DataLoaded += OnDataLoaded;
+            Unloaded += OnUnloaded;
         }
 
         /// <summary>
@@ -30,6 +30,9 @@ namespace TaskIt.Modules.Dashboard.Views
         /// </summary>
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
+            // The view model is shared and outlives this view, so the view listens to it only
+            // while it is shown.
+            ViewModel.DataLoaded += OnDataLoaded;
             var brushes = ViewModel.Brushes;
 
             chtData.PaletteBrushes.Clear();
@@ -61,6 +64,11 @@ namespace TaskIt.Modules.Dashboard.Views
 
             // Blanks the label of the single X tick, since there is only one category.
             chtData.DefaultView.ChartArea.AxisX.TickPoints[0].Label = " ";
+        }
+
+        private void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            ViewModel.DataLoaded -= OnDataLoaded;
         }
 
         /// <summary>

@@ -33,22 +33,29 @@ namespace TaskIt.Modules.Help.Views
         {
             InitializeComponent();
     
-            // Imports are satisfied first because the NavigateToUrl subscription below
+            // Imports are satisfied first because the NavigateToUrl subscription in OnLoaded
             // dereferences ViewModel and would throw on null.
             CompositionInitializer.SatisfyImports(this);
     
             DataContext = ViewModel;
             Loaded += new RoutedEventHandler(OnLoaded);
-
-            // ViewModel event handling
-            ViewModel.NavigateToUrl += new RoutedEventHandler(OnNavigateToUrl);
+            Unloaded += new RoutedEventHandler(OnUnloaded);
         }
 
 
         private void OnLoaded(object sender, RoutedEventArgs e)
         {
+            // ViewModel event handling: the view model is shared and outlives this view, so the
+            // view listens to it only while it is shown.
+            ViewModel.NavigateToUrl += new RoutedEventHandler(OnNavigateToUrl);
+
 			// Focus waits for Loaded so that RadBook1 is already in the visual tree.
 			Utils.SetFocus(RadBook1);
+        }
+
+        private void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            ViewModel.NavigateToUrl -= new RoutedEventHandler(OnNavigateToUrl);
         }
 
         /// <summary>

@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel.Composition.Hosting;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using GalaSoft.MvvmLight.Messaging;
+using SqlServer;
 using Telerik.Windows.Controls.Scheduler;
 using TaskIt.Core;
 using TaskIt.Infrastructure;
@@ -71,10 +74,23 @@ namespace TaskIt.Tests
             calendar.SelectedCalendarItem = new Appointment { UniqueId = "99" };
             Assert.Null(calendar.SelectedItem);
 
+            // A deletion reloads the calendar from the server, which no longer holds the task.
             var items = calendar.CalendarItems;
+            string path = Path.GetTempFileName();
+            XElement data = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestData", "TaskIt.xml"));
+            data.Elements("Task").First(t => (string)t.Attribute("ID") == "1").Remove();
+            data.Save(path);
+            Database.Open(path);
             Messenger.Default.Send(new EntityDeletionCompletedArgs());
             Assert.NotSame(items, calendar.CalendarItems);
-            Assert.Equal(2, calendar.CalendarItems.Count);
+            Assert.Equal(new[] { "2" }, calendar.CalendarItems.Select(a => a.UniqueId));
+
+            // A deletion after a failed first load shows the load error again.
+            BreakServer();
+            var failed = new TasksDueThisWeekViewModel();
+            Screen.GetStringBuilder().Clear();
+            Messenger.Default.Send(new EntityDeletionCompletedArgs());
+            Assert.Contains("Loading the tasks due this week failed", Screen.ToString());
         }
 
         [Fact]
@@ -115,7 +131,7 @@ namespace TaskIt.Tests
             BreakServer();
             Messenger.Default.Send(ModuleEnum.DashboardPage);
             Assert.Contains("Loading the projects due this week failed", Screen.ToString());
-            Assert.True(calendar.IsBusy);
+            Assert.False(calendar.IsBusy);
         }
 
         [Fact]
@@ -128,7 +144,7 @@ namespace TaskIt.Tests
             BreakServer();
             Messenger.Default.Send(ModuleEnum.DashboardPage);
             Assert.Contains("Loading the overdue tasks failed", Screen.ToString());
-            Assert.True(overdue.IsBusy);
+            Assert.False(overdue.IsBusy);
         }
     }
 }
