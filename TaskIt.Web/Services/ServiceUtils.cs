@@ -34,10 +34,12 @@ namespace TaskIt.Web.Services
         public static DateTime GetStartOfCurrentWeek()
         {
             // DayOfWeek counts Sunday as 0, so weeks run Sunday to Saturday; on a Wednesday (3)
-            // this steps back three days to Sunday.
-            int dayOfWeek =(int) DateTime.Now.DayOfWeek;
+            // this steps back three days to Sunday. The clock is read once, so the weekday and the
+            // date it is taken from are the same day.
+            DateTime now = DateTime.Now;
+            int dayOfWeek =(int) now.DayOfWeek;
 
-            DateTime startOfWeek = DateTime.Now.Subtract(TimeSpan.FromDays(dayOfWeek));
+            DateTime startOfWeek = now.Subtract(TimeSpan.FromDays(dayOfWeek));
 
             return new DateTime(startOfWeek.Year, startOfWeek.Month, startOfWeek.Day, 0,0,0,0);
             
