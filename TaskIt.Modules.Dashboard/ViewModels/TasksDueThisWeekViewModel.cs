@@ -105,7 +105,7 @@ namespace TaskIt.Modules.Dashboard.ViewModels
 
             if (so.HasError)
             {
-            Utils.ShowErrorMessage(TaskIt.Assets.Resources.ErrorStrings.Message_SubmitFailed, so.Error.Message);
+                Utils.ShowErrorMessage(TaskIt.Assets.Resources.ErrorStrings.Message_SubmitFailed, so.Error.Message);
                 so.MarkErrorAsHandled();
             }
             else

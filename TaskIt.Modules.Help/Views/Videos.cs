@@ -1,7 +1,6 @@
 namespace TaskIt.Modules.Help.Views
 {
     using TaskIt.Modules.Help.ViewModels;
-    using TaskIt.Modules.Help.Views;
     using System.ComponentModel.Composition;
     using System.Windows;
     using System.Windows.Controls;
